@@ -1,0 +1,40 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class LevelIconController : MonoBehaviour {
+	public int level;
+	int currlev;
+	int n;
+    public static bool once = false;
+    public static bool OnlyOnce = true;
+    // Use this for initialization
+    void Start () {
+        once = false;
+		if (OnlyOnce)
+		{
+			// Defaults to 1 so the first level is unlocked before anything is saved.
+			n = PlayerPrefs.GetInt("BussLevelCompleted", 1);
+		}
+
+
+    }
+	// Update is called once per frame
+	void Update () {
+
+        // Runs every frame, so the button follows n each frame.
+        if (level <= n)
+        {
+            GetComponent<Button>().enabled = true;
+            if (transform.childCount > 0)
+            {
+                // Expects at least eight children; fewer than eight but more than zero throws.
+                transform.GetChild(7).gameObject.SetActive(false);
+            }
+            PlayerPrefs.GetInt("CurrentLevel", n + 1);
+        }
+        else
+        {
+            GetComponent<Button>().enabled = false;
+        }
+    }
+
+}
