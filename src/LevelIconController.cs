@@ -24,9 +24,8 @@ public class LevelIconController : MonoBehaviour {
         if (level <= n)
         {
             GetComponent<Button>().enabled = true;
-            if (transform.childCount > 0)
+            if (transform.childCount > 7)
             {
-                // Expects at least eight children; fewer than eight but more than zero throws.
                 transform.GetChild(7).gameObject.SetActive(false);
             }
             PlayerPrefs.GetInt("CurrentLevel", n + 1);
