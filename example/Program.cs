@@ -1,4 +1,4 @@
-// Plays the Unity engine's part: each argument is a level played and completed, in order.
+// Plays the Unity engine's part: each argument is a level completed, in order.
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members that src/ and example/ call.
+// A plain stand-in for the Unity engine: only the members that get called.
 using System.Collections.Generic;
 using System.Reflection;
 
