@@ -3,7 +3,7 @@ using UnityEngine.UI;
 public class LevelIconController : MonoBehaviour {
 	public int level;
 	int currlev;
-	int n;
+	int unlocked;
     public static bool once = false;
     public static bool OnlyOnce = true;
     // Use this for initialization
@@ -12,7 +12,7 @@ public class LevelIconController : MonoBehaviour {
 		if (OnlyOnce)
 		{
 			// Defaults to 1 so the first level is unlocked before anything is saved.
-			n = PlayerPrefs.GetInt("BussLevelCompleted", 1);
+			unlocked = PlayerPrefs.GetInt("BussLevelCompleted", 1);
 		}
 
 
@@ -20,15 +20,15 @@ public class LevelIconController : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-        // Runs every frame, so the button follows n each frame.
-        if (level <= n)
+        // Runs every frame, so the button follows unlocked each frame.
+        if (level <= unlocked)
         {
             GetComponent<Button>().enabled = true;
             if (transform.childCount > 7)
             {
                 transform.GetChild(7).gameObject.SetActive(false);
             }
-            PlayerPrefs.GetInt("CurrentLevel", n + 1);
+            PlayerPrefs.GetInt("CurrentLevel", unlocked + 1);
         }
         else
         {
